@@ -610,6 +610,605 @@ namespace GeneXus.Programs {
 			cleanup();
 		}
 
+		private void S111( )
+		{
+			/* 'LOADGRIDSTATE' Routine */
+			returnInSub = false;
+			AV61GridState.FromJSonString(AV59Session.Get("PerdaWWGridState"));
+			AV70GXV1 = 1;
+			while ( AV70GXV1 <= AV61GridState.gxTpr_Filtervalues.Count )
+			{
+				AV62GridStateFilterValue = AV61GridState.gxTpr_Filtervalues.Item(AV70GXV1);
+				if ( StringUtil.StrCmp(AV62GridStateFilterValue.gxTpr_Name, "FILTERFULLTEXT") == 0 )
+				{
+					AV64FilterFullText = AV62GridStateFilterValue.gxTpr_Value;
+				}
+				else if ( StringUtil.StrCmp(AV62GridStateFilterValue.gxTpr_Name, "TFPERDADATA") == 0 )
+				{
+					AV18TFPerdaData = DateTimeUtil.CToD( AV62GridStateFilterValue.gxTpr_Value);
+					AV19TFPerdaData_To = DateTimeUtil.CToD( AV62GridStateFilterValue.gxTpr_Valueto);
+				}
+				else if ( StringUtil.StrCmp(AV62GridStateFilterValue.gxTpr_Name, "TFPERDAREVENDA_SEL") == 0 )
+				{
+					AV20TFPerdaRevenda_SelsJson = AV62GridStateFilterValue.gxTpr_Value;
+					AV21TFPerdaRevenda_Sels.FromJSonString(AV20TFPerdaRevenda_SelsJson);
+				}
+				else if ( StringUtil.StrCmp(AV62GridStateFilterValue.gxTpr_Name, "TFPERDAUSUNOM") == 0 )
+				{
+					AV14TFPerdaUsuNom = AV62GridStateFilterValue.gxTpr_Value;
+				}
+				else if ( StringUtil.StrCmp(AV62GridStateFilterValue.gxTpr_Name, "TFPERDAUSUNOM_SEL") == 0 )
+				{
+					AV15TFPerdaUsuNom_Sel = AV62GridStateFilterValue.gxTpr_Value;
+				}
+				else if ( StringUtil.StrCmp(AV62GridStateFilterValue.gxTpr_Name, "TFPERDACLIENTE") == 0 )
+				{
+					AV16TFPerdaCliente = AV62GridStateFilterValue.gxTpr_Value;
+				}
+				else if ( StringUtil.StrCmp(AV62GridStateFilterValue.gxTpr_Name, "TFPERDACLIENTE_SEL") == 0 )
+				{
+					AV17TFPerdaCliente_Sel = AV62GridStateFilterValue.gxTpr_Value;
+				}
+				else if ( StringUtil.StrCmp(AV62GridStateFilterValue.gxTpr_Name, "TFPRODUTOSGRUPO") == 0 )
+				{
+					AV28TFProdutosGrupo = AV62GridStateFilterValue.gxTpr_Value;
+				}
+				else if ( StringUtil.StrCmp(AV62GridStateFilterValue.gxTpr_Name, "TFPRODUTOSGRUPO_SEL") == 0 )
+				{
+					AV29TFProdutosGrupo_Sel = AV62GridStateFilterValue.gxTpr_Value;
+				}
+				else if ( StringUtil.StrCmp(AV62GridStateFilterValue.gxTpr_Name, "TFPRODUTOSCOD") == 0 )
+				{
+					AV22TFProdutosCod = AV62GridStateFilterValue.gxTpr_Value;
+				}
+				else if ( StringUtil.StrCmp(AV62GridStateFilterValue.gxTpr_Name, "TFPRODUTOSCOD_SEL") == 0 )
+				{
+					AV23TFProdutosCod_Sel = AV62GridStateFilterValue.gxTpr_Value;
+				}
+				else if ( StringUtil.StrCmp(AV62GridStateFilterValue.gxTpr_Name, "TFPRODUTOSAPLICACAO") == 0 )
+				{
+					AV24TFProdutosAplicacao = AV62GridStateFilterValue.gxTpr_Value;
+				}
+				else if ( StringUtil.StrCmp(AV62GridStateFilterValue.gxTpr_Name, "TFPRODUTOSAPLICACAO_SEL") == 0 )
+				{
+					AV25TFProdutosAplicacao_Sel = AV62GridStateFilterValue.gxTpr_Value;
+				}
+				else if ( StringUtil.StrCmp(AV62GridStateFilterValue.gxTpr_Name, "TFPRODUTOSMEDIDA") == 0 )
+				{
+					AV26TFProdutosMedida = AV62GridStateFilterValue.gxTpr_Value;
+				}
+				else if ( StringUtil.StrCmp(AV62GridStateFilterValue.gxTpr_Name, "TFPRODUTOSMEDIDA_SEL") == 0 )
+				{
+					AV27TFProdutosMedida_Sel = AV62GridStateFilterValue.gxTpr_Value;
+				}
+				else if ( StringUtil.StrCmp(AV62GridStateFilterValue.gxTpr_Name, "TFPRODUTOSDESCRICAO") == 0 )
+				{
+					AV30TFProdutosDescricao = AV62GridStateFilterValue.gxTpr_Value;
+				}
+				else if ( StringUtil.StrCmp(AV62GridStateFilterValue.gxTpr_Name, "TFPRODUTOSDESCRICAO_SEL") == 0 )
+				{
+					AV31TFProdutosDescricao_Sel = AV62GridStateFilterValue.gxTpr_Value;
+				}
+				else if ( StringUtil.StrCmp(AV62GridStateFilterValue.gxTpr_Name, "TFPERDAPRECO") == 0 )
+				{
+					AV32TFPerdaPreco = (double)(NumberUtil.Val( AV62GridStateFilterValue.gxTpr_Value));
+					AV33TFPerdaPreco_To = (double)(NumberUtil.Val( AV62GridStateFilterValue.gxTpr_Valueto));
+				}
+				else if ( StringUtil.StrCmp(AV62GridStateFilterValue.gxTpr_Name, "TFPERDAVOLUME") == 0 )
+				{
+					AV34TFPerdaVolume = (short)(NumberUtil.Val( AV62GridStateFilterValue.gxTpr_Value));
+					AV35TFPerdaVolume_To = (short)(NumberUtil.Val( AV62GridStateFilterValue.gxTpr_Valueto));
+				}
+				else if ( StringUtil.StrCmp(AV62GridStateFilterValue.gxTpr_Name, "TFPERDALOJACONC") == 0 )
+				{
+					AV36TFPerdaLojaConc = AV62GridStateFilterValue.gxTpr_Value;
+				}
+				else if ( StringUtil.StrCmp(AV62GridStateFilterValue.gxTpr_Name, "TFPERDALOJACONC_SEL") == 0 )
+				{
+					AV37TFPerdaLojaConc_Sel = AV62GridStateFilterValue.gxTpr_Value;
+				}
+				else if ( StringUtil.StrCmp(AV62GridStateFilterValue.gxTpr_Name, "TFPERDAMARCA_SEL") == 0 )
+				{
+					AV38TFPerdaMarca_SelsJson = AV62GridStateFilterValue.gxTpr_Value;
+					AV39TFPerdaMarca_Sels.FromJSonString(AV38TFPerdaMarca_SelsJson);
+				}
+				else if ( StringUtil.StrCmp(AV62GridStateFilterValue.gxTpr_Name, "TFPERDAMODELOCONC") == 0 )
+				{
+					AV40TFPerdaModeloConc = AV62GridStateFilterValue.gxTpr_Value;
+				}
+				else if ( StringUtil.StrCmp(AV62GridStateFilterValue.gxTpr_Name, "TFPERDAMODELOCONC_SEL") == 0 )
+				{
+					AV41TFPerdaModeloConc_Sel = AV62GridStateFilterValue.gxTpr_Value;
+				}
+				else if ( StringUtil.StrCmp(AV62GridStateFilterValue.gxTpr_Name, "TFPERDAPRECOCONC") == 0 )
+				{
+					AV42TFPerdaPrecoConc = (double)(NumberUtil.Val( AV62GridStateFilterValue.gxTpr_Value));
+					AV43TFPerdaPrecoConc_To = (double)(NumberUtil.Val( AV62GridStateFilterValue.gxTpr_Valueto));
+				}
+				else if ( StringUtil.StrCmp(AV62GridStateFilterValue.gxTpr_Name, "TFPERDAMOTIVOPERD_SEL") == 0 )
+				{
+					AV44TFPerdaMotivoPerd_SelsJson = AV62GridStateFilterValue.gxTpr_Value;
+					AV45TFPerdaMotivoPerd_Sels.FromJSonString(AV44TFPerdaMotivoPerd_SelsJson);
+				}
+				else if ( StringUtil.StrCmp(AV62GridStateFilterValue.gxTpr_Name, "TFPERDAVOLPERDIDO") == 0 )
+				{
+					AV65TFPerdaVolPerdido = (double)(NumberUtil.Val( AV62GridStateFilterValue.gxTpr_Value));
+					AV66TFPerdaVolPerdido_To = (double)(NumberUtil.Val( AV62GridStateFilterValue.gxTpr_Valueto));
+				}
+				AV70GXV1 = (int)(AV70GXV1+1);
+			}
+			AV67sdtSessao.FromJSonString(AV59Session.Get("sdtSessao"));
+		}
+
+		private void S121( )
+		{
+			/* 'LOADPERDAUSUNOMOPTIONS' Routine */
+			returnInSub = false;
+			AV14TFPerdaUsuNom = AV46SearchTxt;
+			AV15TFPerdaUsuNom_Sel = "";
+			S211 (0, P00682_A125PerdaUsuNom, ref BRK682);
+		}
+
+		private void S131( )
+		{
+			/* 'LOADPERDACLIENTEOPTIONS' Routine */
+			returnInSub = false;
+			AV16TFPerdaCliente = AV46SearchTxt;
+			AV17TFPerdaCliente_Sel = "";
+			S211 (1, P00683_A126PerdaCliente, ref BRK684);
+		}
+
+		private void S141( )
+		{
+			/* 'LOADPRODUTOSGRUPOOPTIONS' Routine */
+			returnInSub = false;
+			AV28TFProdutosGrupo = AV46SearchTxt;
+			AV29TFProdutosGrupo_Sel = "";
+			S211 (2, P00684_A103ProdutosGrupo, ref BRK686);
+		}
+
+		private void S151( )
+		{
+			/* 'LOADPRODUTOSCODOPTIONS' Routine */
+			returnInSub = false;
+			AV22TFProdutosCod = AV46SearchTxt;
+			AV23TFProdutosCod_Sel = "";
+			S211 (3, P00685_A100ProdutosCod, ref BRK688);
+		}
+
+		private void S161( )
+		{
+			/* 'LOADPRODUTOSAPLICACAOOPTIONS' Routine */
+			returnInSub = false;
+			AV24TFProdutosAplicacao = AV46SearchTxt;
+			AV25TFProdutosAplicacao_Sel = "";
+			S211 (4, P00686_A101ProdutosAplicacao, ref BRK6810);
+		}
+
+		private void S171( )
+		{
+			/* 'LOADPRODUTOSMEDIDAOPTIONS' Routine */
+			returnInSub = false;
+			AV26TFProdutosMedida = AV46SearchTxt;
+			AV27TFProdutosMedida_Sel = "";
+			S211 (5, P00687_A105ProdutosMedida, ref BRK6812);
+		}
+
+		private void S181( )
+		{
+			/* 'LOADPRODUTOSDESCRICAOOPTIONS' Routine */
+			returnInSub = false;
+			AV30TFProdutosDescricao = AV46SearchTxt;
+			AV31TFProdutosDescricao_Sel = "";
+			S211 (6, P00688_A104ProdutosDescricao, ref BRK6814);
+		}
+
+		private void S191( )
+		{
+			/* 'LOADPERDALOJACONCOPTIONS' Routine */
+			returnInSub = false;
+			AV36TFPerdaLojaConc = AV46SearchTxt;
+			AV37TFPerdaLojaConc_Sel = "";
+			S211 (7, P00689_A132PerdaLojaConc, ref BRK6816);
+		}
+
+		private void S201( )
+		{
+			/* 'LOADPERDAMODELOCONCOPTIONS' Routine */
+			returnInSub = false;
+			AV40TFPerdaModeloConc = AV46SearchTxt;
+			AV41TFPerdaModeloConc_Sel = "";
+			S211 (8, P006810_A134PerdaModeloConc, ref BRK6818);
+		}
+
+		/// <summary>
+		/// Shared by the nine loaders: copies the filters, runs the loader's cursor, whose rows
+		/// come ordered by its column (read through aColumn), and adds one option for each run of
+		/// equal non-empty values, with the run's row count.
+		/// </summary>
+		private void S211( int cursor ,
+		                   string[] aColumn ,
+		                   ref bool BRK )
+		{
+			/* 'LOADCOLUMNOPTIONS' Routine */
+			returnInSub = false;
+			AV72Perdawwds_1_filterfulltext = AV64FilterFullText;
+			AV73Perdawwds_2_tfperdadata = AV18TFPerdaData;
+			AV74Perdawwds_3_tfperdadata_to = AV19TFPerdaData_To;
+			AV75Perdawwds_4_tfperdarevenda_sels = AV21TFPerdaRevenda_Sels;
+			AV76Perdawwds_5_tfperdausunom = AV14TFPerdaUsuNom;
+			AV77Perdawwds_6_tfperdausunom_sel = AV15TFPerdaUsuNom_Sel;
+			AV78Perdawwds_7_tfperdacliente = AV16TFPerdaCliente;
+			AV79Perdawwds_8_tfperdacliente_sel = AV17TFPerdaCliente_Sel;
+			AV80Perdawwds_9_tfprodutosgrupo = AV28TFProdutosGrupo;
+			AV81Perdawwds_10_tfprodutosgrupo_sel = AV29TFProdutosGrupo_Sel;
+			AV82Perdawwds_11_tfprodutoscod = AV22TFProdutosCod;
+			AV83Perdawwds_12_tfprodutoscod_sel = AV23TFProdutosCod_Sel;
+			AV84Perdawwds_13_tfprodutosaplicacao = AV24TFProdutosAplicacao;
+			AV85Perdawwds_14_tfprodutosaplicacao_sel = AV25TFProdutosAplicacao_Sel;
+			AV86Perdawwds_15_tfprodutosmedida = AV26TFProdutosMedida;
+			AV87Perdawwds_16_tfprodutosmedida_sel = AV27TFProdutosMedida_Sel;
+			AV88Perdawwds_17_tfprodutosdescricao = AV30TFProdutosDescricao;
+			AV89Perdawwds_18_tfprodutosdescricao_sel = AV31TFProdutosDescricao_Sel;
+			AV90Perdawwds_19_tfperdapreco = AV32TFPerdaPreco;
+			AV91Perdawwds_20_tfperdapreco_to = AV33TFPerdaPreco_To;
+			AV92Perdawwds_21_tfperdavolume = AV34TFPerdaVolume;
+			AV93Perdawwds_22_tfperdavolume_to = AV35TFPerdaVolume_To;
+			AV94Perdawwds_23_tfperdalojaconc = AV36TFPerdaLojaConc;
+			AV95Perdawwds_24_tfperdalojaconc_sel = AV37TFPerdaLojaConc_Sel;
+			AV96Perdawwds_25_tfperdamarca_sels = AV39TFPerdaMarca_Sels;
+			AV97Perdawwds_26_tfperdamodeloconc = AV40TFPerdaModeloConc;
+			AV98Perdawwds_27_tfperdamodeloconc_sel = AV41TFPerdaModeloConc_Sel;
+			AV99Perdawwds_28_tfperdaprecoconc = AV42TFPerdaPrecoConc;
+			AV100Perdawwds_29_tfperdaprecoconc_to = AV43TFPerdaPrecoConc_To;
+			AV101Perdawwds_30_tfperdamotivoperd_sels = AV45TFPerdaMotivoPerd_Sels;
+			AV102Perdawwds_31_tfperdavolperdido = AV65TFPerdaVolPerdido;
+			AV103Perdawwds_32_tfperdavolperdido_to = AV66TFPerdaVolPerdido_To;
+			AV75Perdawwds_4_tfperdarevenda_sels_Count = AV75Perdawwds_4_tfperdarevenda_sels.Count;
+			AV96Perdawwds_25_tfperdamarca_sels_Count = AV96Perdawwds_25_tfperdamarca_sels.Count;
+			AV101Perdawwds_30_tfperdamotivoperd_sels_Count = AV101Perdawwds_30_tfperdamotivoperd_sels.Count;
+			AV67sdtSessao_gxTpr_Usuario = AV67sdtSessao.gxTpr_Usuario;
+			pr_default.dynParam(cursor, new Object[]{ A128PerdaRevenda, AV75Perdawwds_4_tfperdarevenda_sels, A133PerdaMarca, AV96Perdawwds_25_tfperdamarca_sels, A136PerdaMotivoPerd, AV101Perdawwds_30_tfperdamotivoperd_sels, AV72Perdawwds_1_filterfulltext, AV73Perdawwds_2_tfperdadata, AV74Perdawwds_3_tfperdadata_to, AV75Perdawwds_4_tfperdarevenda_sels_Count, AV77Perdawwds_6_tfperdausunom_sel, AV76Perdawwds_5_tfperdausunom, AV79Perdawwds_8_tfperdacliente_sel, AV78Perdawwds_7_tfperdacliente, AV81Perdawwds_10_tfprodutosgrupo_sel, AV80Perdawwds_9_tfprodutosgrupo, AV83Perdawwds_12_tfprodutoscod_sel, AV82Perdawwds_11_tfprodutoscod, AV85Perdawwds_14_tfprodutosaplicacao_sel, AV84Perdawwds_13_tfprodutosaplicacao, AV87Perdawwds_16_tfprodutosmedida_sel, AV86Perdawwds_15_tfprodutosmedida, AV89Perdawwds_18_tfprodutosdescricao_sel, AV88Perdawwds_17_tfprodutosdescricao, AV90Perdawwds_19_tfperdapreco, AV91Perdawwds_20_tfperdapreco_to, AV92Perdawwds_21_tfperdavolume, AV93Perdawwds_22_tfperdavolume_to, AV95Perdawwds_24_tfperdalojaconc_sel, AV94Perdawwds_23_tfperdalojaconc, AV96Perdawwds_25_tfperdamarca_sels_Count, AV98Perdawwds_27_tfperdamodeloconc_sel, AV97Perdawwds_26_tfperdamodeloconc, AV99Perdawwds_28_tfperdaprecoconc, AV100Perdawwds_29_tfperdaprecoconc_to, AV101Perdawwds_30_tfperdamotivoperd_sels_Count, AV102Perdawwds_31_tfperdavolperdido, AV103Perdawwds_32_tfperdavolperdido_to, AV67sdtSessao_gxTpr_Usuario, A125PerdaUsuNom, A126PerdaCliente, A103ProdutosGrupo, A100ProdutosCod, A101ProdutosAplicacao, A105ProdutosMedida, A104ProdutosDescricao, A130PerdaPreco, A131PerdaVolume, A132PerdaLojaConc, A134PerdaModeloConc, A135PerdaPrecoConc, A137PerdaVolPerdido, A127PerdaData });
+			lV72Perdawwds_1_filterfulltext = StringUtil.RTrim( AV72Perdawwds_1_filterfulltext) + "%";
+			lV76Perdawwds_5_tfperdausunom = StringUtil.PadR( StringUtil.RTrim( AV76Perdawwds_5_tfperdausunom), 60, "%");
+			lV78Perdawwds_7_tfperdacliente = StringUtil.PadR( StringUtil.RTrim( AV78Perdawwds_7_tfperdacliente), 60, "%");
+			lV80Perdawwds_9_tfprodutosgrupo = StringUtil.PadR( StringUtil.RTrim( AV80Perdawwds_9_tfprodutosgrupo), 20, "%");
+			lV82Perdawwds_11_tfprodutoscod = StringUtil.PadR( StringUtil.RTrim( AV82Perdawwds_11_tfprodutoscod), 10, "%");
+			lV84Perdawwds_13_tfprodutosaplicacao = StringUtil.PadR( StringUtil.RTrim( AV84Perdawwds_13_tfprodutosaplicacao), 20, "%");
+			lV86Perdawwds_15_tfprodutosmedida = StringUtil.PadR( StringUtil.RTrim( AV86Perdawwds_15_tfprodutosmedida), 20, "%");
+			lV88Perdawwds_17_tfprodutosdescricao = StringUtil.PadR( StringUtil.RTrim( AV88Perdawwds_17_tfprodutosdescricao), 100, "%");
+			lV94Perdawwds_23_tfperdalojaconc = StringUtil.PadR( StringUtil.RTrim( AV94Perdawwds_23_tfperdalojaconc), 60, "%");
+			lV97Perdawwds_26_tfperdamodeloconc = StringUtil.PadR( StringUtil.RTrim( AV97Perdawwds_26_tfperdamodeloconc), 20, "%");
+			pr_default.execute(cursor, new Object[] {lV72Perdawwds_1_filterfulltext, lV72Perdawwds_1_filterfulltext, lV72Perdawwds_1_filterfulltext, lV72Perdawwds_1_filterfulltext, lV72Perdawwds_1_filterfulltext, lV72Perdawwds_1_filterfulltext, lV72Perdawwds_1_filterfulltext, lV72Perdawwds_1_filterfulltext, lV72Perdawwds_1_filterfulltext, lV72Perdawwds_1_filterfulltext, lV72Perdawwds_1_filterfulltext, lV72Perdawwds_1_filterfulltext, lV72Perdawwds_1_filterfulltext, lV72Perdawwds_1_filterfulltext, lV72Perdawwds_1_filterfulltext, lV72Perdawwds_1_filterfulltext, lV72Perdawwds_1_filterfulltext, lV72Perdawwds_1_filterfulltext, lV72Perdawwds_1_filterfulltext, lV72Perdawwds_1_filterfulltext, lV72Perdawwds_1_filterfulltext, lV72Perdawwds_1_filterfulltext, lV72Perdawwds_1_filterfulltext, lV72Perdawwds_1_filterfulltext, lV72Perdawwds_1_filterfulltext, lV72Perdawwds_1_filterfulltext, lV72Perdawwds_1_filterfulltext, lV72Perdawwds_1_filterfulltext, lV72Perdawwds_1_filterfulltext, lV72Perdawwds_1_filterfulltext, lV72Perdawwds_1_filterfulltext, lV72Perdawwds_1_filterfulltext, lV72Perdawwds_1_filterfulltext, lV72Perdawwds_1_filterfulltext, lV72Perdawwds_1_filterfulltext, lV72Perdawwds_1_filterfulltext, lV72Perdawwds_1_filterfulltext, lV72Perdawwds_1_filterfulltext, lV72Perdawwds_1_filterfulltext, lV72Perdawwds_1_filterfulltext, lV72Perdawwds_1_filterfulltext, AV73Perdawwds_2_tfperdadata, AV74Perdawwds_3_tfperdadata_to, lV76Perdawwds_5_tfperdausunom, AV77Perdawwds_6_tfperdausunom_sel, lV78Perdawwds_7_tfperdacliente, AV79Perdawwds_8_tfperdacliente_sel, lV80Perdawwds_9_tfprodutosgrupo, AV81Perdawwds_10_tfprodutosgrupo_sel, lV82Perdawwds_11_tfprodutoscod, AV83Perdawwds_12_tfprodutoscod_sel, lV84Perdawwds_13_tfprodutosaplicacao, AV85Perdawwds_14_tfprodutosaplicacao_sel, lV86Perdawwds_15_tfprodutosmedida, AV87Perdawwds_16_tfprodutosmedida_sel, lV88Perdawwds_17_tfprodutosdescricao, AV89Perdawwds_18_tfprodutosdescricao_sel, AV90Perdawwds_19_tfperdapreco, AV91Perdawwds_20_tfperdapreco_to, AV92Perdawwds_21_tfperdavolume, AV93Perdawwds_22_tfperdavolume_to, lV94Perdawwds_23_tfperdalojaconc, AV95Perdawwds_24_tfperdalojaconc_sel, lV97Perdawwds_26_tfperdamodeloconc, AV98Perdawwds_27_tfperdamodeloconc_sel, AV99Perdawwds_28_tfperdaprecoconc, AV100Perdawwds_29_tfperdaprecoconc_to, AV102Perdawwds_31_tfperdavolperdido, AV103Perdawwds_32_tfperdavolperdido_to, AV67sdtSessao_gxTpr_Usuario});
+			while ( (pr_default.getStatus(cursor) != 101) )
+			{
+				BRK = false;
+				AV50Option = aColumn[0];
+				AV58count = 0;
+				while ( (pr_default.getStatus(cursor) != 101) && ( StringUtil.StrCmp(aColumn[0], AV50Option) == 0 ) )
+				{
+					BRK = false;
+					AV58count = (long)(AV58count+1);
+					BRK = true;
+					pr_default.readNext(cursor);
+				}
+				if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV50Option)) )
+				{
+					AV51Options.Add(StringUtil.RTrim( AV50Option));
+					AV56OptionIndexes.Add(AV58count.ToString());
+				}
+				if ( ! BRK )
+				{
+					BRK = true;
+					pr_default.readNext(cursor);
+				}
+			}
+			pr_default.close(cursor);
+		}
+
+		public override void initialize( )
+		{
+			AV51Options = new GxSimpleCollection<string>();
+			AV54OptionsDesc = new GxSimpleCollection<string>();
+			AV56OptionIndexes = new GxSimpleCollection<string>();
+			AV59Session = context.GetSession();
+			AV61GridState = new GeneXus.Programs.wwpbaseobjects.SdtWWPGridState();
+			AV62GridStateFilterValue = new GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_FilterValue();
+			AV67sdtSessao = new SdtsdtSessao();
+			AV21TFPerdaRevenda_Sels = new GxSimpleCollection<short>();
+			AV39TFPerdaMarca_Sels = new GxSimpleCollection<string>();
+			AV45TFPerdaMotivoPerd_Sels = new GxSimpleCollection<string>();
+			AV75Perdawwds_4_tfperdarevenda_sels = new GxSimpleCollection<short>();
+			AV96Perdawwds_25_tfperdamarca_sels = new GxSimpleCollection<string>();
+			AV101Perdawwds_30_tfperdamotivoperd_sels = new GxSimpleCollection<string>();
+			P00682_A125PerdaUsuNom = new string[] {""} ;
+			P00682_n125PerdaUsuNom = new bool[] {false} ;
+			P00682_A137PerdaVolPerdido = new double[] {0} ;
+			P00682_A135PerdaPrecoConc = new double[] {0} ;
+			P00682_n135PerdaPrecoConc = new bool[] {false} ;
+			P00682_A134PerdaModeloConc = new string[] {""} ;
+			P00682_n134PerdaModeloConc = new bool[] {false} ;
+			P00682_A132PerdaLojaConc = new string[] {""} ;
+			P00682_n132PerdaLojaConc = new bool[] {false} ;
+			P00682_A131PerdaVolume = new short[] {0} ;
+			P00682_A130PerdaPreco = new double[] {0} ;
+			P00682_A104ProdutosDescricao = new string[] {""} ;
+			P00682_A105ProdutosMedida = new string[] {""} ;
+			P00682_A101ProdutosAplicacao = new string[] {""} ;
+			P00682_A100ProdutosCod = new string[] {""} ;
+			P00682_A103ProdutosGrupo = new string[] {""} ;
+			P00682_A126PerdaCliente = new string[] {""} ;
+			P00682_n126PerdaCliente = new bool[] {false} ;
+			P00682_A127PerdaData = new DateTime[] {DateTime.MinValue} ;
+			P00682_n127PerdaData = new bool[] {false} ;
+			P00682_A136PerdaMotivoPerd = new string[] {""} ;
+			P00682_n136PerdaMotivoPerd = new bool[] {false} ;
+			P00682_A133PerdaMarca = new string[] {""} ;
+			P00682_n133PerdaMarca = new bool[] {false} ;
+			P00682_A128PerdaRevenda = new short[] {0} ;
+			P00682_A123PerdaGuid = new Guid[] {Guid.Empty} ;
+			P00683_A126PerdaCliente = new string[] {""} ;
+			P00683_n126PerdaCliente = new bool[] {false} ;
+			P00683_A137PerdaVolPerdido = new double[] {0} ;
+			P00683_A135PerdaPrecoConc = new double[] {0} ;
+			P00683_n135PerdaPrecoConc = new bool[] {false} ;
+			P00683_A134PerdaModeloConc = new string[] {""} ;
+			P00683_n134PerdaModeloConc = new bool[] {false} ;
+			P00683_A132PerdaLojaConc = new string[] {""} ;
+			P00683_n132PerdaLojaConc = new bool[] {false} ;
+			P00683_A131PerdaVolume = new short[] {0} ;
+			P00683_A130PerdaPreco = new double[] {0} ;
+			P00683_A104ProdutosDescricao = new string[] {""} ;
+			P00683_A105ProdutosMedida = new string[] {""} ;
+			P00683_A101ProdutosAplicacao = new string[] {""} ;
+			P00683_A100ProdutosCod = new string[] {""} ;
+			P00683_A103ProdutosGrupo = new string[] {""} ;
+			P00683_A125PerdaUsuNom = new string[] {""} ;
+			P00683_n125PerdaUsuNom = new bool[] {false} ;
+			P00683_A127PerdaData = new DateTime[] {DateTime.MinValue} ;
+			P00683_n127PerdaData = new bool[] {false} ;
+			P00683_A136PerdaMotivoPerd = new string[] {""} ;
+			P00683_n136PerdaMotivoPerd = new bool[] {false} ;
+			P00683_A133PerdaMarca = new string[] {""} ;
+			P00683_n133PerdaMarca = new bool[] {false} ;
+			P00683_A128PerdaRevenda = new short[] {0} ;
+			P00683_A123PerdaGuid = new Guid[] {Guid.Empty} ;
+			P00684_A103ProdutosGrupo = new string[] {""} ;
+			P00684_A137PerdaVolPerdido = new double[] {0} ;
+			P00684_A135PerdaPrecoConc = new double[] {0} ;
+			P00684_n135PerdaPrecoConc = new bool[] {false} ;
+			P00684_A134PerdaModeloConc = new string[] {""} ;
+			P00684_n134PerdaModeloConc = new bool[] {false} ;
+			P00684_A132PerdaLojaConc = new string[] {""} ;
+			P00684_n132PerdaLojaConc = new bool[] {false} ;
+			P00684_A131PerdaVolume = new short[] {0} ;
+			P00684_A130PerdaPreco = new double[] {0} ;
+			P00684_A104ProdutosDescricao = new string[] {""} ;
+			P00684_A105ProdutosMedida = new string[] {""} ;
+			P00684_A101ProdutosAplicacao = new string[] {""} ;
+			P00684_A100ProdutosCod = new string[] {""} ;
+			P00684_A126PerdaCliente = new string[] {""} ;
+			P00684_n126PerdaCliente = new bool[] {false} ;
+			P00684_A125PerdaUsuNom = new string[] {""} ;
+			P00684_n125PerdaUsuNom = new bool[] {false} ;
+			P00684_A127PerdaData = new DateTime[] {DateTime.MinValue} ;
+			P00684_n127PerdaData = new bool[] {false} ;
+			P00684_A136PerdaMotivoPerd = new string[] {""} ;
+			P00684_n136PerdaMotivoPerd = new bool[] {false} ;
+			P00684_A133PerdaMarca = new string[] {""} ;
+			P00684_n133PerdaMarca = new bool[] {false} ;
+			P00684_A128PerdaRevenda = new short[] {0} ;
+			P00684_A123PerdaGuid = new Guid[] {Guid.Empty} ;
+			P00685_A100ProdutosCod = new string[] {""} ;
+			P00685_A137PerdaVolPerdido = new double[] {0} ;
+			P00685_A135PerdaPrecoConc = new double[] {0} ;
+			P00685_n135PerdaPrecoConc = new bool[] {false} ;
+			P00685_A134PerdaModeloConc = new string[] {""} ;
+			P00685_n134PerdaModeloConc = new bool[] {false} ;
+			P00685_A132PerdaLojaConc = new string[] {""} ;
+			P00685_n132PerdaLojaConc = new bool[] {false} ;
+			P00685_A131PerdaVolume = new short[] {0} ;
+			P00685_A130PerdaPreco = new double[] {0} ;
+			P00685_A104ProdutosDescricao = new string[] {""} ;
+			P00685_A105ProdutosMedida = new string[] {""} ;
+			P00685_A101ProdutosAplicacao = new string[] {""} ;
+			P00685_A103ProdutosGrupo = new string[] {""} ;
+			P00685_A126PerdaCliente = new string[] {""} ;
+			P00685_n126PerdaCliente = new bool[] {false} ;
+			P00685_A125PerdaUsuNom = new string[] {""} ;
+			P00685_n125PerdaUsuNom = new bool[] {false} ;
+			P00685_A127PerdaData = new DateTime[] {DateTime.MinValue} ;
+			P00685_n127PerdaData = new bool[] {false} ;
+			P00685_A136PerdaMotivoPerd = new string[] {""} ;
+			P00685_n136PerdaMotivoPerd = new bool[] {false} ;
+			P00685_A133PerdaMarca = new string[] {""} ;
+			P00685_n133PerdaMarca = new bool[] {false} ;
+			P00685_A128PerdaRevenda = new short[] {0} ;
+			P00685_A123PerdaGuid = new Guid[] {Guid.Empty} ;
+			P00686_A101ProdutosAplicacao = new string[] {""} ;
+			P00686_A137PerdaVolPerdido = new double[] {0} ;
+			P00686_A135PerdaPrecoConc = new double[] {0} ;
+			P00686_n135PerdaPrecoConc = new bool[] {false} ;
+			P00686_A134PerdaModeloConc = new string[] {""} ;
+			P00686_n134PerdaModeloConc = new bool[] {false} ;
+			P00686_A132PerdaLojaConc = new string[] {""} ;
+			P00686_n132PerdaLojaConc = new bool[] {false} ;
+			P00686_A131PerdaVolume = new short[] {0} ;
+			P00686_A130PerdaPreco = new double[] {0} ;
+			P00686_A104ProdutosDescricao = new string[] {""} ;
+			P00686_A105ProdutosMedida = new string[] {""} ;
+			P00686_A100ProdutosCod = new string[] {""} ;
+			P00686_A103ProdutosGrupo = new string[] {""} ;
+			P00686_A126PerdaCliente = new string[] {""} ;
+			P00686_n126PerdaCliente = new bool[] {false} ;
+			P00686_A125PerdaUsuNom = new string[] {""} ;
+			P00686_n125PerdaUsuNom = new bool[] {false} ;
+			P00686_A127PerdaData = new DateTime[] {DateTime.MinValue} ;
+			P00686_n127PerdaData = new bool[] {false} ;
+			P00686_A136PerdaMotivoPerd = new string[] {""} ;
+			P00686_n136PerdaMotivoPerd = new bool[] {false} ;
+			P00686_A133PerdaMarca = new string[] {""} ;
+			P00686_n133PerdaMarca = new bool[] {false} ;
+			P00686_A128PerdaRevenda = new short[] {0} ;
+			P00686_A123PerdaGuid = new Guid[] {Guid.Empty} ;
+			P00687_A105ProdutosMedida = new string[] {""} ;
+			P00687_A137PerdaVolPerdido = new double[] {0} ;
+			P00687_A135PerdaPrecoConc = new double[] {0} ;
+			P00687_n135PerdaPrecoConc = new bool[] {false} ;
+			P00687_A134PerdaModeloConc = new string[] {""} ;
+			P00687_n134PerdaModeloConc = new bool[] {false} ;
+			P00687_A132PerdaLojaConc = new string[] {""} ;
+			P00687_n132PerdaLojaConc = new bool[] {false} ;
+			P00687_A131PerdaVolume = new short[] {0} ;
+			P00687_A130PerdaPreco = new double[] {0} ;
+			P00687_A104ProdutosDescricao = new string[] {""} ;
+			P00687_A101ProdutosAplicacao = new string[] {""} ;
+			P00687_A100ProdutosCod = new string[] {""} ;
+			P00687_A103ProdutosGrupo = new string[] {""} ;
+			P00687_A126PerdaCliente = new string[] {""} ;
+			P00687_n126PerdaCliente = new bool[] {false} ;
+			P00687_A125PerdaUsuNom = new string[] {""} ;
+			P00687_n125PerdaUsuNom = new bool[] {false} ;
+			P00687_A127PerdaData = new DateTime[] {DateTime.MinValue} ;
+			P00687_n127PerdaData = new bool[] {false} ;
+			P00687_A136PerdaMotivoPerd = new string[] {""} ;
+			P00687_n136PerdaMotivoPerd = new bool[] {false} ;
+			P00687_A133PerdaMarca = new string[] {""} ;
+			P00687_n133PerdaMarca = new bool[] {false} ;
+			P00687_A128PerdaRevenda = new short[] {0} ;
+			P00687_A123PerdaGuid = new Guid[] {Guid.Empty} ;
+			P00688_A104ProdutosDescricao = new string[] {""} ;
+			P00688_A137PerdaVolPerdido = new double[] {0} ;
+			P00688_A135PerdaPrecoConc = new double[] {0} ;
+			P00688_n135PerdaPrecoConc = new bool[] {false} ;
+			P00688_A134PerdaModeloConc = new string[] {""} ;
+			P00688_n134PerdaModeloConc = new bool[] {false} ;
+			P00688_A132PerdaLojaConc = new string[] {""} ;
+			P00688_n132PerdaLojaConc = new bool[] {false} ;
+			P00688_A131PerdaVolume = new short[] {0} ;
+			P00688_A130PerdaPreco = new double[] {0} ;
+			P00688_A105ProdutosMedida = new string[] {""} ;
+			P00688_A101ProdutosAplicacao = new string[] {""} ;
+			P00688_A100ProdutosCod = new string[] {""} ;
+			P00688_A103ProdutosGrupo = new string[] {""} ;
+			P00688_A126PerdaCliente = new string[] {""} ;
+			P00688_n126PerdaCliente = new bool[] {false} ;
+			P00688_A125PerdaUsuNom = new string[] {""} ;
+			P00688_n125PerdaUsuNom = new bool[] {false} ;
+			P00688_A127PerdaData = new DateTime[] {DateTime.MinValue} ;
+			P00688_n127PerdaData = new bool[] {false} ;
+			P00688_A136PerdaMotivoPerd = new string[] {""} ;
+			P00688_n136PerdaMotivoPerd = new bool[] {false} ;
+			P00688_A133PerdaMarca = new string[] {""} ;
+			P00688_n133PerdaMarca = new bool[] {false} ;
+			P00688_A128PerdaRevenda = new short[] {0} ;
+			P00688_A123PerdaGuid = new Guid[] {Guid.Empty} ;
+			P00689_A132PerdaLojaConc = new string[] {""} ;
+			P00689_n132PerdaLojaConc = new bool[] {false} ;
+			P00689_A137PerdaVolPerdido = new double[] {0} ;
+			P00689_A135PerdaPrecoConc = new double[] {0} ;
+			P00689_n135PerdaPrecoConc = new bool[] {false} ;
+			P00689_A134PerdaModeloConc = new string[] {""} ;
+			P00689_n134PerdaModeloConc = new bool[] {false} ;
+			P00689_A131PerdaVolume = new short[] {0} ;
+			P00689_A130PerdaPreco = new double[] {0} ;
+			P00689_A104ProdutosDescricao = new string[] {""} ;
+			P00689_A105ProdutosMedida = new string[] {""} ;
+			P00689_A101ProdutosAplicacao = new string[] {""} ;
+			P00689_A100ProdutosCod = new string[] {""} ;
+			P00689_A103ProdutosGrupo = new string[] {""} ;
+			P00689_A126PerdaCliente = new string[] {""} ;
+			P00689_n126PerdaCliente = new bool[] {false} ;
+			P00689_A125PerdaUsuNom = new string[] {""} ;
+			P00689_n125PerdaUsuNom = new bool[] {false} ;
+			P00689_A127PerdaData = new DateTime[] {DateTime.MinValue} ;
+			P00689_n127PerdaData = new bool[] {false} ;
+			P00689_A136PerdaMotivoPerd = new string[] {""} ;
+			P00689_n136PerdaMotivoPerd = new bool[] {false} ;
+			P00689_A133PerdaMarca = new string[] {""} ;
+			P00689_n133PerdaMarca = new bool[] {false} ;
+			P00689_A128PerdaRevenda = new short[] {0} ;
+			P00689_A123PerdaGuid = new Guid[] {Guid.Empty} ;
+			P006810_A134PerdaModeloConc = new string[] {""} ;
+			P006810_n134PerdaModeloConc = new bool[] {false} ;
+			P006810_A137PerdaVolPerdido = new double[] {0} ;
+			P006810_A135PerdaPrecoConc = new double[] {0} ;
+			P006810_n135PerdaPrecoConc = new bool[] {false} ;
+			P006810_A132PerdaLojaConc = new string[] {""} ;
+			P006810_n132PerdaLojaConc = new bool[] {false} ;
+			P006810_A131PerdaVolume = new short[] {0} ;
+			P006810_A130PerdaPreco = new double[] {0} ;
+			P006810_A104ProdutosDescricao = new string[] {""} ;
+			P006810_A105ProdutosMedida = new string[] {""} ;
+			P006810_A101ProdutosAplicacao = new string[] {""} ;
+			P006810_A100ProdutosCod = new string[] {""} ;
+			P006810_A103ProdutosGrupo = new string[] {""} ;
+			P006810_A126PerdaCliente = new string[] {""} ;
+			P006810_n126PerdaCliente = new bool[] {false} ;
+			P006810_A125PerdaUsuNom = new string[] {""} ;
+			P006810_n125PerdaUsuNom = new bool[] {false} ;
+			P006810_A127PerdaData = new DateTime[] {DateTime.MinValue} ;
+			P006810_n127PerdaData = new bool[] {false} ;
+			P006810_A136PerdaMotivoPerd = new string[] {""} ;
+			P006810_n136PerdaMotivoPerd = new bool[] {false} ;
+			P006810_A133PerdaMarca = new string[] {""} ;
+			P006810_n133PerdaMarca = new bool[] {false} ;
+			P006810_A128PerdaRevenda = new short[] {0} ;
+			P006810_A123PerdaGuid = new Guid[] {Guid.Empty} ;
+			pr_default = new DataStoreProvider(context, new perdawwgetfilterdata__default(),
+				new Object[][] {
+				new Object[] {
+				P00682_A125PerdaUsuNom, P00682_n125PerdaUsuNom, P00682_A137PerdaVolPerdido, P00682_A135PerdaPrecoConc, P00682_n135PerdaPrecoConc, P00682_A134PerdaModeloConc, P00682_n134PerdaModeloConc, P00682_A132PerdaLojaConc, P00682_n132PerdaLojaConc, P00682_A131PerdaVolume, P00682_A130PerdaPreco, P00682_A104ProdutosDescricao, P00682_A105ProdutosMedida, P00682_A101ProdutosAplicacao, P00682_A100ProdutosCod, P00682_A103ProdutosGrupo, P00682_A126PerdaCliente, P00682_n126PerdaCliente, P00682_A127PerdaData, P00682_n127PerdaData, P00682_A136PerdaMotivoPerd, P00682_n136PerdaMotivoPerd, P00682_A133PerdaMarca, P00682_n133PerdaMarca, P00682_A128PerdaRevenda, P00682_A123PerdaGuid
+				}
+				,				new Object[] {
+				P00683_A126PerdaCliente, P00683_n126PerdaCliente, P00683_A137PerdaVolPerdido, P00683_A135PerdaPrecoConc, P00683_n135PerdaPrecoConc, P00683_A134PerdaModeloConc, P00683_n134PerdaModeloConc, P00683_A132PerdaLojaConc, P00683_n132PerdaLojaConc, P00683_A131PerdaVolume, P00683_A130PerdaPreco, P00683_A104ProdutosDescricao, P00683_A105ProdutosMedida, P00683_A101ProdutosAplicacao, P00683_A100ProdutosCod, P00683_A103ProdutosGrupo, P00683_A125PerdaUsuNom, P00683_n125PerdaUsuNom, P00683_A127PerdaData, P00683_n127PerdaData, P00683_A136PerdaMotivoPerd, P00683_n136PerdaMotivoPerd, P00683_A133PerdaMarca, P00683_n133PerdaMarca, P00683_A128PerdaRevenda, P00683_A123PerdaGuid
+				}
+				,				new Object[] {
+				P00684_A103ProdutosGrupo, P00684_A137PerdaVolPerdido, P00684_A135PerdaPrecoConc, P00684_n135PerdaPrecoConc, P00684_A134PerdaModeloConc, P00684_n134PerdaModeloConc, P00684_A132PerdaLojaConc, P00684_n132PerdaLojaConc, P00684_A131PerdaVolume, P00684_A130PerdaPreco, P00684_A104ProdutosDescricao, P00684_A105ProdutosMedida, P00684_A101ProdutosAplicacao, P00684_A100ProdutosCod, P00684_A126PerdaCliente, P00684_n126PerdaCliente, P00684_A125PerdaUsuNom, P00684_n125PerdaUsuNom, P00684_A127PerdaData, P00684_n127PerdaData, P00684_A136PerdaMotivoPerd, P00684_n136PerdaMotivoPerd, P00684_A133PerdaMarca, P00684_n133PerdaMarca, P00684_A128PerdaRevenda, P00684_A123PerdaGuid
+				}
+				,				new Object[] {
+				P00685_A100ProdutosCod, P00685_A137PerdaVolPerdido, P00685_A135PerdaPrecoConc, P00685_n135PerdaPrecoConc, P00685_A134PerdaModeloConc, P00685_n134PerdaModeloConc, P00685_A132PerdaLojaConc, P00685_n132PerdaLojaConc, P00685_A131PerdaVolume, P00685_A130PerdaPreco, P00685_A104ProdutosDescricao, P00685_A105ProdutosMedida, P00685_A101ProdutosAplicacao, P00685_A103ProdutosGrupo, P00685_A126PerdaCliente, P00685_n126PerdaCliente, P00685_A125PerdaUsuNom, P00685_n125PerdaUsuNom, P00685_A127PerdaData, P00685_n127PerdaData, P00685_A136PerdaMotivoPerd, P00685_n136PerdaMotivoPerd, P00685_A133PerdaMarca, P00685_n133PerdaMarca, P00685_A128PerdaRevenda, P00685_A123PerdaGuid
+				}
+				,				new Object[] {
+				P00686_A101ProdutosAplicacao, P00686_A137PerdaVolPerdido, P00686_A135PerdaPrecoConc, P00686_n135PerdaPrecoConc, P00686_A134PerdaModeloConc, P00686_n134PerdaModeloConc, P00686_A132PerdaLojaConc, P00686_n132PerdaLojaConc, P00686_A131PerdaVolume, P00686_A130PerdaPreco, P00686_A104ProdutosDescricao, P00686_A105ProdutosMedida, P00686_A100ProdutosCod, P00686_A103ProdutosGrupo, P00686_A126PerdaCliente, P00686_n126PerdaCliente, P00686_A125PerdaUsuNom, P00686_n125PerdaUsuNom, P00686_A127PerdaData, P00686_n127PerdaData, P00686_A136PerdaMotivoPerd, P00686_n136PerdaMotivoPerd, P00686_A133PerdaMarca, P00686_n133PerdaMarca, P00686_A128PerdaRevenda, P00686_A123PerdaGuid
+				}
+				,				new Object[] {
+				P00687_A105ProdutosMedida, P00687_A137PerdaVolPerdido, P00687_A135PerdaPrecoConc, P00687_n135PerdaPrecoConc, P00687_A134PerdaModeloConc, P00687_n134PerdaModeloConc, P00687_A132PerdaLojaConc, P00687_n132PerdaLojaConc, P00687_A131PerdaVolume, P00687_A130PerdaPreco, P00687_A104ProdutosDescricao, P00687_A101ProdutosAplicacao, P00687_A100ProdutosCod, P00687_A103ProdutosGrupo, P00687_A126PerdaCliente, P00687_n126PerdaCliente, P00687_A125PerdaUsuNom, P00687_n125PerdaUsuNom, P00687_A127PerdaData, P00687_n127PerdaData, P00687_A136PerdaMotivoPerd, P00687_n136PerdaMotivoPerd, P00687_A133PerdaMarca, P00687_n133PerdaMarca, P00687_A128PerdaRevenda, P00687_A123PerdaGuid
+				}
+				,				new Object[] {
+				P00688_A104ProdutosDescricao, P00688_A137PerdaVolPerdido, P00688_A135PerdaPrecoConc, P00688_n135PerdaPrecoConc, P00688_A134PerdaModeloConc, P00688_n134PerdaModeloConc, P00688_A132PerdaLojaConc, P00688_n132PerdaLojaConc, P00688_A131PerdaVolume, P00688_A130PerdaPreco, P00688_A105ProdutosMedida, P00688_A101ProdutosAplicacao, P00688_A100ProdutosCod, P00688_A103ProdutosGrupo, P00688_A126PerdaCliente, P00688_n126PerdaCliente, P00688_A125PerdaUsuNom, P00688_n125PerdaUsuNom, P00688_A127PerdaData, P00688_n127PerdaData, P00688_A136PerdaMotivoPerd, P00688_n136PerdaMotivoPerd, P00688_A133PerdaMarca, P00688_n133PerdaMarca, P00688_A128PerdaRevenda, P00688_A123PerdaGuid
+				}
+				,				new Object[] {
+				P00689_A132PerdaLojaConc, P00689_n132PerdaLojaConc, P00689_A137PerdaVolPerdido, P00689_A135PerdaPrecoConc, P00689_n135PerdaPrecoConc, P00689_A134PerdaModeloConc, P00689_n134PerdaModeloConc, P00689_A131PerdaVolume, P00689_A130PerdaPreco, P00689_A104ProdutosDescricao, P00689_A105ProdutosMedida, P00689_A101ProdutosAplicacao, P00689_A100ProdutosCod, P00689_A103ProdutosGrupo, P00689_A126PerdaCliente, P00689_n126PerdaCliente, P00689_A125PerdaUsuNom, P00689_n125PerdaUsuNom, P00689_A127PerdaData, P00689_n127PerdaData, P00689_A136PerdaMotivoPerd, P00689_n136PerdaMotivoPerd, P00689_A133PerdaMarca, P00689_n133PerdaMarca, P00689_A128PerdaRevenda, P00689_A123PerdaGuid
+				}
+				,				new Object[] {
+				P006810_A134PerdaModeloConc, P006810_n134PerdaModeloConc, P006810_A137PerdaVolPerdido, P006810_A135PerdaPrecoConc, P006810_n135PerdaPrecoConc, P006810_A132PerdaLojaConc, P006810_n132PerdaLojaConc, P006810_A131PerdaVolume, P006810_A130PerdaPreco, P006810_A104ProdutosDescricao, P006810_A105ProdutosMedida, P006810_A101ProdutosAplicacao, P006810_A100ProdutosCod, P006810_A103ProdutosGrupo, P006810_A126PerdaCliente, P006810_n126PerdaCliente, P006810_A125PerdaUsuNom, P006810_n125PerdaUsuNom, P006810_A127PerdaData, P006810_n127PerdaData, P006810_A136PerdaMotivoPerd, P006810_n136PerdaMotivoPerd, P006810_A133PerdaMarca, P006810_n133PerdaMarca, P006810_A128PerdaRevenda, P006810_A123PerdaGuid
+				}
+				}
+			);
+		}
+
+		protected override void cleanup( )
+		{
+			CloseCursors();
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+		}
+
+		/// <summary>
+		/// Closes the cursors that a run left open when it stopped early; a closed one is left
+		/// as it is.
+		/// </summary>
+		protected void CloseCursors( )
+		{
+			for ( int cursor = 0; cursor < 9; cursor++ )
+			{
+				pr_default.close(cursor);
+			}
+		}
+
 	}
 
 }

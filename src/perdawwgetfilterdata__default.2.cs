@@ -13,7 +13,7 @@ namespace GeneXus.Programs
    /// Builds the SQL text for the lost-sales filter-data query at run time, since which conditions
    /// appear depends on which filters are set.
    /// </summary>
-   public class perdawwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+   public partial class perdawwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
    {
       /// <summary>
       /// Returns a two-element array: the SQL text, then one flag per bindable parameter slot. A

@@ -4,7 +4,7 @@ using GeneXus.Application;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs {
-   public class perdawwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+   public partial class perdawwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
    {
       /// <summary>
       /// Builds the lost-sales SELECT for the current filters and returns it with a skip table.

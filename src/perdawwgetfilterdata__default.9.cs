@@ -19,7 +19,7 @@ namespace GeneXus.Programs
    /// adds a condition only when its value is set. The last condition limits rows to the session
    /// user's own records.
    /// </summary>
-   public class perdawwgetfilterdata__default : DataStoreHelperBase, IDataStoreHelper
+   public partial class perdawwgetfilterdata__default : DataStoreHelperBase, IDataStoreHelper
    {
       /// <summary>
       /// Returns a two-element array. Element 0 is the SQL text and element 1 is the 70 flags in
