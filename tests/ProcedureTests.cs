@@ -1,0 +1,103 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Programs;
+using Xunit;
+
+namespace PerdaTests
+{
+   /// <summary>The procedure as the web host calls it: a session with a grid state and a user.</summary>
+   public class ProcedureTests
+   {
+      private static string[] Run( string ddoName, string searchTxt, string user, string gridState = "" )
+      {
+         GxContext context = PerdaTable.NewContext();
+         context.GetSession().Set("sdtSessao", "{\"Usuario\":\"" + user + "\"}");
+         context.GetSession().Set("PerdaWWGridState", gridState);
+         new perdawwgetfilterdata(context).execute(ddoName, searchTxt, "", out string options, out string optionsDesc, out string optionIndexes);
+         context.CloseConnections();
+         return new[] { options, optionsDesc, optionIndexes };
+      }
+
+      private static PerdaRow AllColumns( string value )
+      {
+         return new PerdaRow { UsuNom = value, Cliente = value, Grupo = value ?? "", Cod = value ?? "", Aplicacao = value ?? "", Medida = value ?? "", Descricao = value ?? "", LojaConc = value, ModeloConc = value };
+      }
+
+      // Each query lets one user see every row; the test signs in as that user.
+      [Theory]
+      [InlineData("DDO_PERDAUSUNOM", "CARLOS MENDES")]
+      [InlineData("DDO_PERDACLIENTE", "JOSE ALMEIDA")]
+      [InlineData("DDO_PRODUTOSGRUPO", "JOAO SILVA")]
+      [InlineData("DDO_PRODUTOSCOD", "JOANA LIMA")]
+      [InlineData("DDO_PRODUTOSAPLICACAO", "FULANO DE TAL")]
+      [InlineData("ddo_produtosmedida", "JOANA RIBEIRO")]
+      [InlineData("DDO_PRODUTOSDESCRICAO", "FULANO DE TAL")]
+      [InlineData("DDO_PERDALOJACONC", "RENATA ALVES")]
+      [InlineData("DDO_PERDAMODELOCONC", "ANA LIMA")]
+      public void EachColumnGivesItsValuesStartingWithTheTextAndTheirCounts( string ddoName, string user )
+      {
+         PerdaTable.Fill(AllColumns("JOB2"), AllColumns("JOA1"), AllColumns("XJO3"), AllColumns("JOA1"), AllColumns(null));
+
+         Assert.Equal(new[] { "[\"JOA1\",\"JOB2\"]", "[]", "[\"2\",\"1\"]" }, Run(ddoName, "jO", user));
+      }
+
+      [Fact]
+      public void EmptyValuesGiveNoOption( )
+      {
+         PerdaTable.Fill(AllColumns("JOA1"), AllColumns(null), AllColumns(null));
+
+         Assert.Equal(new[] { "[\"JOA1\"]", "[]", "[\"1\"]" }, Run("DDO_PERDACLIENTE", "", "JOSE ALMEIDA"));
+      }
+
+      [Theory]
+      [InlineData("{\"FilterValues\":[{\"Name\":\"FILTERFULLTEXT\",\"Value\":\"camara\"}]}", "[\"BETO\"]")]
+      [InlineData("{\"FilterValues\":[{\"Name\":\"TFPERDADATA\",\"Value\":\"2024-06-01\",\"ValueTo\":\"2024-12-31\"}]}", "[\"BETO\",\"CAIO\"]")]
+      [InlineData("{\"FilterValues\":[{\"Name\":\"TFPERDAREVENDA_SEL\",\"Value\":\"[1,3]\"}]}", "[\"ANA\",\"CAIO\"]")]
+      [InlineData("{\"FilterValues\":[{\"Name\":\"TFPERDAMOTIVOPERD_SEL\",\"Value\":\"[\\\"Crédito\\\",\\\"Outros\\\"]\"}]}", "[\"BETO\",\"CAIO\"]")]
+      [InlineData("{\"FilterValues\":[{\"Name\":\"TFPERDALOJACONC_SEL\",\"Value\":\"Loja Y\"}]}", "[\"BETO\"]")]
+      [InlineData("{\"FilterValues\":[{\"Name\":\"TFPERDAPRECO\",\"Value\":\"200.5\",\"ValueTo\":\"\"}]}", "[\"ANA\",\"CAIO\"]")]
+      public void SavedFiltersNarrowTheOptions( string gridState, string options )
+      {
+         PerdaTable.Fill(
+            new PerdaRow { Cliente = "ANA", Data = new DateTime(2024, 1, 10), Revenda = 1, MotivoPerd = "Preço", Preco = 250 },
+            new PerdaRow { Cliente = "BETO", Data = new DateTime(2024, 6, 10), Revenda = 2, MotivoPerd = "Crédito", Preco = 150, Descricao = "Camara de ar", LojaConc = "Loja Y" },
+            new PerdaRow { Cliente = "CAIO", Data = new DateTime(2024, 12, 10), Revenda = 3, MotivoPerd = "Outros", Preco = 900 });
+
+         Assert.Equal(options, Run("DDO_PERDACLIENTE", "", "MARIA SOUZA", gridState)[0]);
+      }
+
+      [Fact]
+      public void TheSearchTextReplacesTheColumnsSavedSelection( )
+      {
+         PerdaTable.Fill(new PerdaRow { Cliente = "ANA" }, new PerdaRow { Cliente = "BETO" });
+
+         Assert.Equal("[\"BETO\"]", Run("DDO_PERDACLIENTE", "b", "MARIA SOUZA", "{\"FilterValues\":[{\"Name\":\"TFPERDACLIENTE_SEL\",\"Value\":\"ANA\"}]}")[0]);
+      }
+
+      [Fact]
+      public void AUserSeesOnlyTheirOwnRowsUnlessTheQueryExemptsThem( )
+      {
+         PerdaTable.Fill(
+            new PerdaRow { Cliente = "ANA", UsuNom = "MARIA SOUZA" },
+            new PerdaRow { Cliente = "BETO", UsuNom = "maria souza" },
+            new PerdaRow { Cliente = "CAIO", UsuNom = "PEDRO COSTA" },
+            new PerdaRow { Cliente = "DORA", UsuNom = null });
+
+         Assert.Equal("[\"ANA\",\"BETO\"]", Run("DDO_PERDACLIENTE", "", "Maria Souza")[0]);
+         Assert.Equal("[\"ANA\",\"BETO\",\"CAIO\",\"DORA\"]", Run("DDO_PERDACLIENTE", "", "JOSE ALMEIDA")[0]);
+      }
+
+      [Fact]
+      public void AnUnknownColumnGivesEmptyListsAndExecuteUdpReturnsTheCounts( )
+      {
+         PerdaTable.Fill(new PerdaRow { Cliente = "ANA" }, new PerdaRow { Cliente = "ANA" });
+
+         Assert.Equal(new[] { "[]", "[]", "[]" }, Run("DDO_PERDAPRECO", "", "MARIA SOUZA"));
+         GxContext context = PerdaTable.NewContext();
+         context.GetSession().Set("sdtSessao", "{\"Usuario\":\"MARIA SOUZA\"}");
+         string optionIndexes = new perdawwgetfilterdata(context).executeUdp("DDO_PERDACLIENTE", "", "", out string options, out string optionsDesc);
+         context.CloseConnections();
+         Assert.Equal(new[] { "[\"ANA\"]", "[]", "[\"2\"]" }, new[] { options, optionsDesc, optionIndexes });
+      }
+   }
+}
