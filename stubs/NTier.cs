@@ -205,7 +205,7 @@ namespace GeneXus.Data.NTier
       /// <summary>
       /// Writes the k-th :name placeholder as $k, leaving quoted text and :: casts as they are.
       /// </summary>
-      public static string Positional( string sql )
+      private static string Positional( string sql )
       {
          StringBuilder result = new StringBuilder();
          int position = 0;

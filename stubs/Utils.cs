@@ -45,10 +45,13 @@ namespace GeneXus.Utils
       }
    }
 
-   /// <summary>A structured type whose public properties read from a JSON object.</summary>
+   /// <summary>A structured type whose public properties are read from a JSON object.</summary>
    public abstract class GxUserType
    {
-      /// <summary>Sets the properties named in a JSON object; empty text changes nothing.</summary>
+      /// <summary>
+      /// Takes every property from a JSON object, a property that it leaves out getting its
+      /// initial value; empty text changes nothing.
+      /// </summary>
       public void FromJSonString( string json )
       {
          if ( String.IsNullOrWhiteSpace(json) )
