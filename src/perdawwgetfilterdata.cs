@@ -921,6 +921,37 @@ namespace GeneXus.Programs {
 			AV75Perdawwds_4_tfperdarevenda_sels = new GxSimpleCollection<short>();
 			AV96Perdawwds_25_tfperdamarca_sels = new GxSimpleCollection<string>();
 			AV101Perdawwds_30_tfperdamotivoperd_sels = new GxSimpleCollection<string>();
+			// A reused instance starts each run with no filter, so S111 sets only what the
+			// session holds now.
+			AV64FilterFullText = "";
+			AV18TFPerdaData = DateTime.MinValue;
+			AV19TFPerdaData_To = DateTime.MinValue;
+			AV14TFPerdaUsuNom = "";
+			AV15TFPerdaUsuNom_Sel = "";
+			AV16TFPerdaCliente = "";
+			AV17TFPerdaCliente_Sel = "";
+			AV28TFProdutosGrupo = "";
+			AV29TFProdutosGrupo_Sel = "";
+			AV22TFProdutosCod = "";
+			AV23TFProdutosCod_Sel = "";
+			AV24TFProdutosAplicacao = "";
+			AV25TFProdutosAplicacao_Sel = "";
+			AV26TFProdutosMedida = "";
+			AV27TFProdutosMedida_Sel = "";
+			AV30TFProdutosDescricao = "";
+			AV31TFProdutosDescricao_Sel = "";
+			AV32TFPerdaPreco = 0;
+			AV33TFPerdaPreco_To = 0;
+			AV34TFPerdaVolume = 0;
+			AV35TFPerdaVolume_To = 0;
+			AV36TFPerdaLojaConc = "";
+			AV37TFPerdaLojaConc_Sel = "";
+			AV40TFPerdaModeloConc = "";
+			AV41TFPerdaModeloConc_Sel = "";
+			AV42TFPerdaPrecoConc = 0;
+			AV43TFPerdaPrecoConc_To = 0;
+			AV65TFPerdaVolPerdido = 0;
+			AV66TFPerdaVolPerdido_To = 0;
 			P00682_A125PerdaUsuNom = new string[] {""} ;
 			P00682_n125PerdaUsuNom = new bool[] {false} ;
 			P00682_A137PerdaVolPerdido = new double[] {0} ;

@@ -159,13 +159,14 @@ namespace GeneXus.Data.NTier
          string sql = (string)statements[cursor][0];
          short[] flags = (short[])statements[cursor][1];
          Object[] setterParms = new Object[flags.Length + parms.Length];
+         Object[] definitions = helper.getCursors()[cursor].Parameters;
          List<Object[]> bound = new List<Object[]>();
          for ( int i = 0; i < flags.Length; i++ )
          {
             setterParms[i] = flags[i];
             if ( flags[i] == 0 )
             {
-               bound.Add((Object[])helper.getCursors()[cursor].Parameters[i]);
+               bound.Add((Object[])definitions[i]);
             }
          }
          Array.Copy(parms, 0, setterParms, flags.Length, parms.Length);

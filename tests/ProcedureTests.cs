@@ -75,6 +75,22 @@ namespace PerdaTests
       }
 
       [Fact]
+      public void AReusedInstanceKeepsNoFilterFromItsLastRun( )
+      {
+         PerdaTable.Fill(new PerdaRow { Cliente = "ANA", LojaConc = "Loja X" }, new PerdaRow { Cliente = "BETO", LojaConc = "Loja Y" });
+         GxContext context = PerdaTable.NewContext();
+         context.GetSession().Set("sdtSessao", "{\"Usuario\":\"MARIA SOUZA\"}");
+         context.GetSession().Set("PerdaWWGridState", "{\"FilterValues\":[{\"Name\":\"TFPERDALOJACONC\",\"Value\":\"loja y\"}]}");
+         perdawwgetfilterdata procedure = new perdawwgetfilterdata(context);
+         procedure.execute("DDO_PERDACLIENTE", "", "", out string filtered, out _, out _);
+         context.GetSession().Set("PerdaWWGridState", "");
+         procedure.execute("DDO_PERDACLIENTE", "", "", out string unfiltered, out _, out _);
+         context.CloseConnections();
+
+         Assert.Equal(new[] { "[\"BETO\"]", "[\"ANA\",\"BETO\"]" }, new[] { filtered, unfiltered });
+      }
+
+      [Fact]
       public void AUserSeesOnlyTheirOwnRowsUnlessTheQueryExemptsThem( )
       {
          PerdaTable.Fill(
