@@ -18,6 +18,7 @@ namespace GeneXus.Utils
          NumberHandling = JsonNumberHandling.AllowReadingFromString,
          PropertyNameCaseInsensitive = true,
       };
+      internal static readonly JsonSerializerOptions Indented = new JsonSerializerOptions(Options) { WriteIndented = true };
    }
 
    /// <summary>A list of plain values that reads and writes itself as a JSON array.</summary>
@@ -31,7 +32,7 @@ namespace GeneXus.Utils
 
       public string ToJSonString( bool indented )
       {
-         return JsonSerializer.Serialize<List<T>>(this, new JsonSerializerOptions(GxJson.Options) { WriteIndented = indented });
+         return JsonSerializer.Serialize<List<T>>(this, indented ? GxJson.Indented : GxJson.Options);
       }
 
       /// <summary>Replaces the items with those of a JSON array; empty text leaves the list empty.</summary>
