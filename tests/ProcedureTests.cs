@@ -8,11 +8,18 @@ namespace PerdaTests
    /// <summary>The procedure as the web host calls it: a session with a grid state and a user.</summary>
    public class ProcedureTests
    {
-      private static string[] Run( string ddoName, string searchTxt, string user, string gridState = "" )
+      /// <summary>A context whose session holds the signed-in user and the grid's saved state.</summary>
+      private static GxContext SignedIn( string user, string gridState = "" )
       {
          GxContext context = PerdaTable.NewContext();
          context.GetSession().Set("sdtSessao", "{\"Usuario\":\"" + user + "\"}");
          context.GetSession().Set("PerdaWWGridState", gridState);
+         return context;
+      }
+
+      private static string[] Run( string ddoName, string searchTxt, string user, string gridState = "" )
+      {
+         GxContext context = SignedIn(user, gridState);
          new perdawwgetfilterdata(context).execute(ddoName, searchTxt, "", out string options, out string optionsDesc, out string optionIndexes);
          context.CloseConnections();
          return new[] { options, optionsDesc, optionIndexes };
@@ -78,9 +85,7 @@ namespace PerdaTests
       public void AReusedInstanceKeepsNoFilterFromItsLastRun( )
       {
          PerdaTable.Fill(new PerdaRow { Cliente = "ANA", LojaConc = "Loja X" }, new PerdaRow { Cliente = "BETO", LojaConc = "Loja Y" });
-         GxContext context = PerdaTable.NewContext();
-         context.GetSession().Set("sdtSessao", "{\"Usuario\":\"MARIA SOUZA\"}");
-         context.GetSession().Set("PerdaWWGridState", "{\"FilterValues\":[{\"Name\":\"TFPERDALOJACONC\",\"Value\":\"loja y\"}]}");
+         GxContext context = SignedIn("MARIA SOUZA", "{\"FilterValues\":[{\"Name\":\"TFPERDALOJACONC\",\"Value\":\"loja y\"}]}");
          perdawwgetfilterdata procedure = new perdawwgetfilterdata(context);
          procedure.execute("DDO_PERDACLIENTE", "", "", out string filtered, out _, out _);
          context.GetSession().Set("PerdaWWGridState", "");
@@ -109,8 +114,7 @@ namespace PerdaTests
          PerdaTable.Fill(new PerdaRow { Cliente = "ANA" }, new PerdaRow { Cliente = "ANA" });
 
          Assert.Equal(new[] { "[]", "[]", "[]" }, Run("DDO_PERDAPRECO", "", "MARIA SOUZA"));
-         GxContext context = PerdaTable.NewContext();
-         context.GetSession().Set("sdtSessao", "{\"Usuario\":\"MARIA SOUZA\"}");
+         GxContext context = SignedIn("MARIA SOUZA");
          string optionIndexes = new perdawwgetfilterdata(context).executeUdp("DDO_PERDACLIENTE", "", "", out string options, out string optionsDesc);
          context.CloseConnections();
          Assert.Equal(new[] { "[\"ANA\"]", "[]", "[\"2\"]" }, new[] { options, optionsDesc, optionIndexes });
