@@ -30,22 +30,51 @@ namespace PerdaTests
          return new PerdaRow { UsuNom = value, Cliente = value, Grupo = value ?? "", Cod = value ?? "", Aplicacao = value ?? "", Medida = value ?? "", Descricao = value ?? "", LojaConc = value, ModeloConc = value };
       }
 
-      // Each query lets one user see every row; the test signs in as that user.
+      // Each query lets one user see every row; the tests sign in as that user.
+      public static TheoryData<string, string> ColumnsAndTheirExemptUsers = new TheoryData<string, string>
+      {
+         { "DDO_PERDAUSUNOM", "CARLOS MENDES" },
+         { "DDO_PERDACLIENTE", "JOSE ALMEIDA" },
+         { "DDO_PRODUTOSGRUPO", "JOAO SILVA" },
+         { "DDO_PRODUTOSCOD", "JOANA LIMA" },
+         { "DDO_PRODUTOSAPLICACAO", "FULANO DE TAL" },
+         { "ddo_produtosmedida", "JOANA RIBEIRO" },
+         { "DDO_PRODUTOSDESCRICAO", "FULANO DE TAL" },
+         { "DDO_PERDALOJACONC", "RENATA ALVES" },
+         { "DDO_PERDAMODELOCONC", "ANA LIMA" },
+      };
+
       [Theory]
-      [InlineData("DDO_PERDAUSUNOM", "CARLOS MENDES")]
-      [InlineData("DDO_PERDACLIENTE", "JOSE ALMEIDA")]
-      [InlineData("DDO_PRODUTOSGRUPO", "JOAO SILVA")]
-      [InlineData("DDO_PRODUTOSCOD", "JOANA LIMA")]
-      [InlineData("DDO_PRODUTOSAPLICACAO", "FULANO DE TAL")]
-      [InlineData("ddo_produtosmedida", "JOANA RIBEIRO")]
-      [InlineData("DDO_PRODUTOSDESCRICAO", "FULANO DE TAL")]
-      [InlineData("DDO_PERDALOJACONC", "RENATA ALVES")]
-      [InlineData("DDO_PERDAMODELOCONC", "ANA LIMA")]
+      [MemberData(nameof(ColumnsAndTheirExemptUsers))]
       public void EachColumnGivesItsValuesStartingWithTheTextAndTheirCounts( string ddoName, string user )
       {
          PerdaTable.Fill(AllColumns("JOB2"), AllColumns("JOA1"), AllColumns("XJO3"), AllColumns("JOA1"), AllColumns(null));
 
          Assert.Equal(new[] { "[\"JOA1\",\"JOB2\"]", "[]", "[\"2\",\"1\"]" }, Run(ddoName, "jO", user));
+      }
+
+      // The full-text search finds a dealer by the same label in every column's query.
+      [Theory]
+      [MemberData(nameof(ColumnsAndTheirExemptUsers))]
+      public void TheFullTextSearchFindsEachDealerByItsLabel( string ddoName, string user )
+      {
+         string[] labels = { "pelrino", "calrara", "escandinavia", "ixlanor" };
+         PerdaRow[] rows = new PerdaRow[labels.Length];
+         string[] expected = new string[labels.Length];
+         string[] options = new string[labels.Length];
+         for ( int i = 0; i < labels.Length; i++ )
+         {
+            rows[i] = AllColumns("R" + (i + 1));
+            rows[i].Revenda = (short)(i + 1);
+            expected[i] = "[\"R" + (i + 1) + "\"]";
+         }
+         PerdaTable.Fill(rows);
+         for ( int i = 0; i < labels.Length; i++ )
+         {
+            options[i] = Run(ddoName, "", user, "{\"FilterValues\":[{\"Name\":\"FILTERFULLTEXT\",\"Value\":\"" + labels[i] + "\"}]}")[0];
+         }
+
+         Assert.Equal(expected, options);
       }
 
       [Fact]
