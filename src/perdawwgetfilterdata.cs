@@ -1,8 +1,5 @@
 using GeneXus.Application;
-using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Http;
-using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System;

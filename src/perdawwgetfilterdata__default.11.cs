@@ -1,13 +1,5 @@
 using System ;
-using GeneXus.Application ;
-using GeneXus.Reorg ;
-using GeneXus.Db ;
 using GeneXus.Data.NTier ;
-using GeneXus.Data ;
-using GeneXus.Procedure ;
-using GeneXus.Utils ;
-using GeneXus.Http.Server ;
-using System.Xml.Serialization;
 using NpgsqlTypes;
 namespace GeneXus.Programs
 {

@@ -1,12 +1,6 @@
 using System;
-using GeneXus;
 using GeneXus.Application;
-using GeneXus.Configuration;
-using GeneXus.Services;
-using GeneXus.Cryptography;
-using GeneXus.Data;
 using GeneXus.Utils;
-using GeneXus.Reorganization;
 namespace GeneXus.Programs
 {
    /// <summary>

@@ -1,12 +1,8 @@
 using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Reorg;
-using System.ServiceModel;
-using GeneXus.Procedure;
 namespace GeneXus.Programs {
    public partial class perdawwgetfilterdata__default : DataStoreHelperBase, IDataStoreHelper
    {

@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {

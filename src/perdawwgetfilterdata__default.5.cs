@@ -1,5 +1,4 @@
 using System;
-using GeneXus.Configuration;
 using GeneXus.Application;
 using GeneXus.Utils;
 

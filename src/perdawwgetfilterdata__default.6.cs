@@ -2,9 +2,7 @@ using System;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
-using GeneXus.Programs;
 
 namespace GeneXus.Programs {
    public partial class perdawwgetfilterdata__default : DataStoreHelperBase, IDataStoreHelper

@@ -1,5 +1,4 @@
 using System;
-using GeneXus.Data.NTier;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs

@@ -1,10 +1,7 @@
 using System;
 using System.Collections;
-using System.Data.SqlTypes;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Programs;
-using System.Security;
 
 namespace GeneXus.Programs {
    public partial class perdawwgetfilterdata__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper

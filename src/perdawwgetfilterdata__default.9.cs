@@ -1,17 +1,8 @@
 using System;
-using GeneXus;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO;
-using GeneXus.Metadata;
-using GeneXus.Programs.wwpbaseobjects;
-using GeneXus.Reorg;
-using GeneXus.Search;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
-using Npgsql;
 namespace GeneXus.Programs
 {
    /// <summary>
