@@ -476,7 +476,7 @@ namespace GeneXus.Programs {
 			// The worker runs on a fresh instance with its own context, so the out values copied
 			// below come from this instance's fields, not from the queued run, and the caller gets
 			// them before that run has finished.
-			System.Threading.ThreadPool.QueueUserWorkItem(GXProcedure.PropagateCulture(new WaitCallback(executePrivateCatch)),(object)(objperdawwgetfilterdata));
+			System.Threading.ThreadPool.QueueUserWorkItem(GXProcedure.PropagateCulture(new WaitCallback(executePrivateCatch)),objperdawwgetfilterdata);
 			aP3_OptionsJson=this.AV52OptionsJson;
 			aP4_OptionsDescJson=this.AV55OptionsDescJson;
 			aP5_OptionIndexesJson=this.AV57OptionIndexesJson;
@@ -732,7 +732,7 @@ namespace GeneXus.Programs {
 					AV65TFPerdaVolPerdido = (double)(NumberUtil.Val( AV62GridStateFilterValue.gxTpr_Value));
 					AV66TFPerdaVolPerdido_To = (double)(NumberUtil.Val( AV62GridStateFilterValue.gxTpr_Valueto));
 				}
-				AV70GXV1 = (int)(AV70GXV1+1);
+				AV70GXV1 = AV70GXV1+1;
 			}
 			AV67sdtSessao.FromJSonString(AV59Session.Get("sdtSessao"));
 		}
@@ -885,7 +885,7 @@ namespace GeneXus.Programs {
 				while ( (pr_default.getStatus(cursor) != 101) && ( StringUtil.StrCmp(aColumn[0], AV50Option) == 0 ) )
 				{
 					BRK = false;
-					AV58count = (long)(AV58count+1);
+					AV58count = AV58count+1;
 					BRK = true;
 					pr_default.readNext(cursor);
 				}

@@ -424,7 +424,7 @@ namespace GeneXus.Programs
          }
          // Zero means no lower price bound, so filtering on "price at least 0" is not possible. A
          // negative value is still applied.
-         if ( ! (Convert.ToDouble(0)==AV90Perdawwds_19_tfperdapreco) )
+         if ( ! (0d==AV90Perdawwds_19_tfperdapreco) )
          {
             if ( StringUtil.StrCmp("", sWhereString) != 0 )
             {
@@ -440,7 +440,7 @@ namespace GeneXus.Programs
             GXv_int1[57] = 1;
          }
          // Zero means no upper price bound. A range ending at 0 is therefore treated as open.
-         if ( ! (Convert.ToDouble(0)==AV91Perdawwds_20_tfperdapreco_to) )
+         if ( ! (0d==AV91Perdawwds_20_tfperdapreco_to) )
          {
             if ( StringUtil.StrCmp("", sWhereString) != 0 )
             {
@@ -563,7 +563,7 @@ namespace GeneXus.Programs
             GXv_int1[64] = 1;
          }
          // Zero leaves the lower competitor-price bound open.
-         if ( ! (Convert.ToDouble(0)==AV99Perdawwds_28_tfperdaprecoconc) )
+         if ( ! (0d==AV99Perdawwds_28_tfperdaprecoconc) )
          {
             if ( StringUtil.StrCmp("", sWhereString) != 0 )
             {
@@ -579,7 +579,7 @@ namespace GeneXus.Programs
             GXv_int1[65] = 1;
          }
          // Zero leaves the upper competitor-price bound open.
-         if ( ! (Convert.ToDouble(0)==AV100Perdawwds_29_tfperdaprecoconc_to) )
+         if ( ! (0d==AV100Perdawwds_29_tfperdaprecoconc_to) )
          {
             if ( StringUtil.StrCmp("", sWhereString) != 0 )
             {
@@ -607,7 +607,7 @@ namespace GeneXus.Programs
             }
          }
          // Zero leaves the lower lost-volume bound open.
-         if ( ! (Convert.ToDouble(0)==AV102Perdawwds_31_tfperdavolperdido) )
+         if ( ! (0d==AV102Perdawwds_31_tfperdavolperdido) )
          {
             if ( StringUtil.StrCmp("", sWhereString) != 0 )
             {
@@ -623,7 +623,7 @@ namespace GeneXus.Programs
             GXv_int1[67] = 1;
          }
          // Zero leaves the upper lost-volume bound open.
-         if ( ! (Convert.ToDouble(0)==AV103Perdawwds_32_tfperdavolperdido_to) )
+         if ( ! (0d==AV103Perdawwds_32_tfperdavolperdido_to) )
          {
             if ( StringUtil.StrCmp("", sWhereString) != 0 )
             {
